@@ -8,13 +8,13 @@ public class FPS : UnityEngine.MonoBehaviour
 	
 	public FPS ()
 	{
-		fps = (float)0;
+		fps = 0;
 		fpses = new UnityScript.Lang.Array();
 	}
 	
 	public virtual void Update ()
 	{
-		fps = (float)1 / UnityEngine.Time.smoothDeltaTime;
+		fps = 1 / UnityEngine.Time.smoothDeltaTime;
 		fpses.Add(fps);
 	}
 	
@@ -22,7 +22,7 @@ public class FPS : UnityEngine.MonoBehaviour
 	{
 		while (true)
 		{
-			float total = (float)0;
+			float total = 0;
 			foreach (object item in fpses)
 			{
 				float sample = Boo.Lang.Runtime.RuntimeServices.UnboxSingle(item);
@@ -30,7 +30,7 @@ public class FPS : UnityEngine.MonoBehaviour
 			}
 			guiText.text = Boo.Lang.Runtime.RuntimeServices.op_Addition("FPS: ", UnityEngine.Mathf.Round(total));
 			fpses.length = 0;
-			yield return new UnityEngine.WaitForSeconds((float)0.3f);
+			yield return new UnityEngine.WaitForSeconds(0.3f);
 		}
 	}
 	

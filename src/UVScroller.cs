@@ -7,7 +7,7 @@ public class UVScroller : UnityEngine.MonoBehaviour
 	
 	public UVScroller ()
 	{
-		scrollSpeed = (float)0.1f;
+		scrollSpeed = 0.1f;
 	}
 	
 	public virtual void Update ()
@@ -15,7 +15,7 @@ public class UVScroller : UnityEngine.MonoBehaviour
 		float offset = UnityEngine.Time.time * scrollSpeed;
 		
 		renderer.material.SetTextureOffset("_BumpMap", new UnityEngine.Vector2((offset / (7f * -1)), offset));
-		renderer.material.SetTextureOffset("_MainTex", new UnityEngine.Vector2((offset / (float)10), offset));
+		renderer.material.SetTextureOffset("_MainTex", new UnityEngine.Vector2((offset / 10), offset));
 	}
 	
 	public virtual void Main ()

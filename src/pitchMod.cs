@@ -7,12 +7,12 @@ public class pitchMod : UnityEngine.MonoBehaviour
 	
 	public pitchMod ()
 	{
-		thePitch = (float)0;
+		thePitch = 0;
 	}
 	
 	public virtual void Update ()
 	{
-		thePitch = UnityEngine.Mathf.Sin(UnityEngine.Time.time * (float)0.5) * 0.3f + (float)1;
+		thePitch = UnityEngine.Mathf.Sin(UnityEngine.Time.time * (float)0.5) * 0.3f + 1;
 		audio.pitch = thePitch;
 	}
 	

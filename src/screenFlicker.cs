@@ -8,7 +8,7 @@ public class screenFlicker : UnityEngine.MonoBehaviour
 	
 	public screenFlicker ()
 	{
-		flicker = (float)0;
+		flicker = 0;
 	}
 	
 	public virtual void Start ()
@@ -21,7 +21,7 @@ public class screenFlicker : UnityEngine.MonoBehaviour
 		if (UnityEngine.Random.value >= 0.7f)
 		{
 			flicker = UnityEngine.Random.value + (float)0.2;
-			renderer.material.SetColor("_TintColor", new UnityEngine.Color((float)(initialColor.r * flicker), (float)(initialColor.g * flicker), initialColor.b * flicker));
+			renderer.material.SetColor("_TintColor", new UnityEngine.Color(initialColor.r * flicker, initialColor.g * flicker, initialColor.b * flicker));
 		}
 	}
 	

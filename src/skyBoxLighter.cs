@@ -13,7 +13,7 @@ public class skyBoxLighter : UnityEngine.MonoBehaviour
 		for (int i = 0; i < cols.Length; i = checked(i + 1))
 		{
 			UnityEngine.Color c = cols[i];
-			float avg = (c.b + c.g + c.r) / (float)3;
+			float avg = (c.b + c.g + c.r) / 3;
 		}
 	}
 	
