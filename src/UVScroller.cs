@@ -14,8 +14,8 @@ public class UVScroller : UnityEngine.MonoBehaviour
 	{
 		float offset = UnityEngine.Time.time * scrollSpeed;
 		
-		renderer.material.SetTextureOffset("_BumpMap", new UnityEngine.Vector2((offset / (7f * -1)), offset));
-		renderer.material.SetTextureOffset("_MainTex", new UnityEngine.Vector2((offset / 10), offset));
+		renderer.material.SetTextureOffset("_BumpMap", new UnityEngine.Vector2(offset / -7f, offset));
+		renderer.material.SetTextureOffset("_MainTex", new UnityEngine.Vector2(offset / 10, offset));
 	}
 	
 	public virtual void Main ()

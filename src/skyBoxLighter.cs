@@ -10,7 +10,7 @@ public class skyBoxLighter : UnityEngine.MonoBehaviour
 		UnityEngine.MeshFilter theMesh = (UnityEngine.MeshFilter)gameObject.GetComponent(typeof(UnityEngine.MeshFilter));
 		UnityEngine.Mesh mesh = theMesh.mesh;
 		UnityEngine.Color[] cols = mesh.colors;
-		for (int i = 0; i < cols.Length; i = checked(i + 1))
+		for (int i = 0; i < cols.Length; i++)
 		{
 			UnityEngine.Color c = cols[i];
 			float avg = (c.b + c.g + c.r) / 3;
